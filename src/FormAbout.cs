@@ -97,6 +97,10 @@ this.PerformLayout();
             this.Close();
         }
 
+        private void linkLabelZentaZoSecurity_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+            System.Diagnostics.Process.Start(linkLabelZentaZoSecurity.Text);
+        }
+
         /// <summary>
         /// Replaces the placeholder texts set in InitializeComponent with values from this
         /// assembly's attributes.
