@@ -20,7 +20,7 @@ namespace DigesterCheck {
         /// InitializeComponent must run first, because showDiceCheckInfo writes into the labels it
         /// creates.
         /// </summary>
-        public FormAbout() : base() {
+        public FormAbout() {
             InitializeComponent();
             showDiceCheckInfo();
         }
@@ -29,8 +29,7 @@ void destruct() {
 		components.Dispose(); } }
 
         private void InitializeComponent() {
-System.ComponentModel.ComponentResourceManager resources = null;
-resources = new System.ComponentModel.ComponentResourceManager(typeof(FormAbout));
+System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormAbout));
 this.pictureBoxZentaZo = new System.Windows.Forms.PictureBox();
 this.buttonClose = new System.Windows.Forms.Button();
 this.labelCompany = new System.Windows.Forms.Label();
@@ -115,13 +114,13 @@ this.PerformLayout();
             // metadata.
             assembly = Assembly.GetExecutingAssembly();
             assemblyCompany = Attribute.GetCustomAttribute(assembly, typeof(AssemblyCompanyAttribute)) as AssemblyCompanyAttribute;
-            labelCompany.Text = assemblyCompany.Company.ToString();
+            labelCompany.Text = assemblyCompany.Company;
             assemblyCopyright = Attribute.GetCustomAttribute(assembly, typeof(AssemblyCopyrightAttribute)) as AssemblyCopyrightAttribute;
-            labelCopyright.Text = assemblyCopyright.Copyright.ToString();
+            labelCopyright.Text = assemblyCopyright.Copyright;
             assemblyTrademark = Attribute.GetCustomAttribute(assembly, typeof(AssemblyTrademarkAttribute)) as AssemblyTrademarkAttribute;
-            textBoxTrademark.Text = assemblyTrademark.Trademark.ToString();
+            textBoxTrademark.Text = assemblyTrademark.Trademark;
             assemblyProduct = Attribute.GetCustomAttribute(assembly, typeof(AssemblyProductAttribute)) as AssemblyProductAttribute;
-            labelProduct.Text = assemblyProduct.Product.ToString();
+            labelProduct.Text = assemblyProduct.Product;
             labelCurrentVersion.Text = assembly.GetName().Version.ToString();
 
         }
