@@ -24,7 +24,7 @@ namespace DigesterCheck {
             InitializeComponent();
             showDiceCheckInfo();
         }
-void destruct() {
+void disposeComponents() {
 	if(components != null) {
 		components.Dispose(); } }
 
@@ -128,7 +128,7 @@ this.PerformLayout();
         protected override void Dispose(bool disposing) {
             if(disposing) {
                 try {
-                    this.destruct();
+                    this.disposeComponents();
                 } finally {
                     // The finally block makes base disposal run even if releasing components
                     // throws.
